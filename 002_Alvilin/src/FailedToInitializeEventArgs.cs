@@ -1,0 +1,9 @@
+using System;
+
+namespace Alvilin
+{
+    public class FailedToInitializeEventArgs : EventArgs
+    {
+        public string ErrorMessage { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Alvilin
+{
+    internal interface IAlvilinSDK
+    {
+        event EventHandler Initialized;
+
+        event EventHandler<FailedToInitializeEventArgs> FailedToInitialize;
+
+        void InitializeWithApiKey(string apiKey);
+    }
+}
