@@ -40,7 +40,7 @@ namespace Tests
             File.WriteAllText(Path.Combine(iCloudStore.Folder, "GameData"), "level 7");
             button.OnPointerClick(null);
             iCloudStore.Update();
-            Assert.Contains("Data has been restored from the cloud", output.ToString());
+            Assert.Equal(2, output.ToString().Split("Data has been restored from the cloud").Length);
             Assert.Equal("level 7", Singleton<GameData>.instance.data);
         }
     }

@@ -23,6 +23,7 @@ namespace ZenmerexGames.iCloud
                 {
                     OnLoadedDataCompleted();
                 }
+                OnLoadedDataCompleted = OnFaildLoadedData = () => { };
             });
         }
     }
